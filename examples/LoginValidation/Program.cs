@@ -14,9 +14,11 @@ if (args.Length != 2)
 ILoginValidationService login = new LoginValidationService(new LoginDaoValidator(), new LoginTokenDaoValidator());
 IUsersValidationService users = new UsersValidationService(new UsersDaoValidator());
 
-Print("login", login.ValidateDao(new LoginModel { UserName = args[0], Password = args[1] }));
+var loginModel = new LoginModel { UserName = args[0], Password = args[1] };
+
+Print("login", login.ValidateDao(loginModel));
 Print("token", login.ValidateTokenDao(new TokenRequest { UserName = args[0], Password = args[1] }));
-Print("users", users.ValidateDao(new LoginModel { UserName = args[0], Password = args[1] }));
+Print("users", users.ValidateDao(loginModel));
 return 0;
 
 static void Print(string check, ValidationResult result) =>
